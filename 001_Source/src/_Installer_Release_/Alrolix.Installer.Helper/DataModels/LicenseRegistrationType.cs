@@ -1,0 +1,9 @@
+namespace Alrolix.Installer.Helper.DataModels
+{
+    public enum RegistrationTypeEnum
+    {
+        SmartControl,
+        Standalone,
+        Offline
+    }
+}
