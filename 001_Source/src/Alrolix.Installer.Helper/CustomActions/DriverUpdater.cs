@@ -5,6 +5,7 @@ using System.Text;
 using Alrolix.Installer.Helper.Helpers;
 using Microsoft.Deployment.WindowsInstaller;
 using System.Xml;
+using FileAttributes = System.IO.FileAttributes;
 
 namespace Alrolix.Installer.Helper.Commands
 {

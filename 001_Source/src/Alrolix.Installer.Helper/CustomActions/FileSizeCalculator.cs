@@ -50,7 +50,7 @@ namespace Alrolix.Installer.Helper.Commands
 						var currentLine = reader.ReadLine();
 						if (currentLine.IndexOf("<size>") > -1)
 						{
-							fileContents = MessagingAndLogging.ReturnSingleNodeValue(currentLine, "size");
+							fileContents = XmlHelpers.ReturnSingleNodeValue(currentLine, "size", false);
 							break;
 						}
 					}

@@ -6,6 +6,7 @@ using Microsoft.Deployment.WindowsInstaller;
 using Microsoft.Win32;
 using System.Collections.Generic;
 using System.Linq;
+using FileAttributes = System.IO.FileAttributes;
 
 namespace Alrolix.Installer.Helper.Commands
 {

@@ -3,6 +3,7 @@ namespace Alrolix.Installer.Helper.Helpers
     using System.IO;
     using System.Linq;
     using Microsoft.Deployment.WindowsInstaller;
+    using FileAttributes = System.IO.FileAttributes;
 
     /// <summary>
     /// The Drive Protection Helper

@@ -118,10 +118,10 @@ namespace Alrolix.Installer.Helper.Commands
                         var cc = BlowfishSimple.GetBlowfishSimple().Decrypt(br.ReadString());
 
                         if (
-                            MessagingAndLogging.ReturnSingleNodeValue(cc, "Mode").ToUpper() ==
+                            XmlHelpers.ReturnSingleNodeValue(cc, "Mode", false).ToUpper() ==
                             LICENSEMODE.ACTV.ToString())
                         {
-                            licenseNumber = MessagingAndLogging.ReturnSingleNodeValue(cc, "LicenseCode");
+                            licenseNumber = XmlHelpers.ReturnSingleNodeValue(cc, "LicenseCode", false);
                         }
                     }
 
