@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.IO;
+using Microsoft.Deployment.WindowsInstaller;
+using MsiHost;
+using Xunit;
+
+namespace Alrolix.Installer.Helper.Tests
+{
+    /// <summary>
+    /// The installer stand-in's state is shared: its tests run one at a time.
+    /// </summary>
+    [CollectionDefinition(Name, DisableParallelization = true)]
+    public class CustomActionHost
+    {
+        public const string Name = "MsiHost";
+
+        public ActionResult Result { get; private set; }
+        public Dictionary<string, string> Properties { get; private set; }
+        public string Messages { get; private set; }
+
+        /// <summary>
+        /// Runs a custom action through the installer stand-in with the given NAME=VALUE properties.
+        /// </summary>
+        public static CustomActionHost Run(string action, params string[] properties)
+        {
+            var table = new Dictionary<string, string>();
+            foreach (var property in properties)
+            {
+                var parts = property.Split(new[] { '=' }, 2);
+                table[parts[0]] = parts[1];
+            }
+
+            var output = new StringWriter();
+            var result = InstallerHost.Run(action, table, output);
+
+            return new CustomActionHost { Result = result, Properties = table, Messages = output.ToString() };
+        }
+    }
+}
