@@ -13,13 +13,12 @@ using Microsoft.Deployment.WindowsInstaller;
 namespace MsiHost
 {
     /// <summary>
-    /// Runs a custom action of Alrolix.Installer.Helper.Commands against a property table.
+    /// Runs a custom action against a property table.
     /// </summary>
     public sealed class InstallerHost
     {
         #region Constants
 
-        private const string EntryPointFormat = "Alrolix.Installer.Helper!Alrolix.Installer.Helper.Commands.{0}";
         private const int SessionHandle = 1;
         private const int RequestFields = 4;
         private const int VtEmpty = 0;
@@ -56,16 +55,16 @@ namespace MsiHost
         /// <summary>
         /// Runs a custom action as Windows Installer does, writing each message it sends as it comes.
         /// </summary>
-        /// <param name="action">The action under Alrolix.Installer.Helper.Commands, as Class.Method.</param>
+        /// <param name="entryPoint">The action, as Assembly!Namespace.Class.Method.</param>
         /// <param name="properties">The session's property table: read and changed by the action.</param>
         /// <param name="output">Where the messages go, one line each, after their type.</param>
         /// <returns>The action's result.</returns>
-        public static ActionResult Run(string action, IDictionary<string, string> properties, TextWriter output)
+        public static ActionResult Run(string entryPoint, IDictionary<string, string> properties, TextWriter output)
         {
             var host = new InstallerHost(properties, output);
             try
             {
-                return host.Invoke(string.Format(EntryPointFormat, action));
+                return host.Invoke(entryPoint);
             }
             finally
             {

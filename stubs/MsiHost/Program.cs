@@ -10,6 +10,8 @@ namespace MsiHost
     /// </summary>
     internal static class Program
     {
+        private const string CommandsEntryPoint = "Alrolix.Installer.Helper!Alrolix.Installer.Helper.Commands.";
+
         private static int Main(string[] args)
         {
             if (args.Length == 0)
@@ -31,7 +33,7 @@ namespace MsiHost
                 properties[args[i].Substring(0, separator)] = args[i].Substring(separator + 1);
             }
 
-            var result = InstallerHost.Run(args[0], properties, Console.Out);
+            var result = InstallerHost.Run(CommandsEntryPoint + args[0], properties, Console.Out);
 
             Console.WriteLine("Properties:");
             foreach (var property in properties)

@@ -13,15 +13,24 @@ namespace Alrolix.Installer.Helper.Tests
     public class CustomActionHost
     {
         public const string Name = "MsiHost";
+        private const string CommandsEntryPoint = "Alrolix.Installer.Helper!Alrolix.Installer.Helper.Commands.";
 
         public ActionResult Result { get; private set; }
         public Dictionary<string, string> Properties { get; private set; }
         public string Messages { get; private set; }
 
         /// <summary>
-        /// Runs a custom action through the installer stand-in with the given NAME=VALUE properties.
+        /// Runs a custom action of Alrolix.Installer.Helper.Commands through the installer stand-in with the given NAME=VALUE properties.
         /// </summary>
         public static CustomActionHost Run(string action, params string[] properties)
+        {
+            return RunEntryPoint(CommandsEntryPoint + action, properties);
+        }
+
+        /// <summary>
+        /// Runs the custom action at Assembly!Namespace.Class.Method through the installer stand-in.
+        /// </summary>
+        public static CustomActionHost RunEntryPoint(string entryPoint, params string[] properties)
         {
             var table = new Dictionary<string, string>();
             foreach (var property in properties)
@@ -31,7 +40,7 @@ namespace Alrolix.Installer.Helper.Tests
             }
 
             var output = new StringWriter();
-            var result = InstallerHost.Run(action, table, output);
+            var result = InstallerHost.Run(entryPoint, table, output);
 
             return new CustomActionHost { Result = result, Properties = table, Messages = output.ToString() };
         }
