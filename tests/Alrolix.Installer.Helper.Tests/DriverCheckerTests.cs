@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using Alrolix.Installer.Helper.Helpers;
 using Microsoft.Deployment.WindowsInstaller;
+using PhoneHome;
 using Xunit;
 
 namespace Alrolix.Installer.Helper.Tests
@@ -58,9 +60,11 @@ namespace Alrolix.Installer.Helper.Tests
         }
 
         [Fact]
-        public void ClientReleaseReadsTheSerialNumberFromTheDriver()
+        public void ClientReleaseUnregistersTheSerialNumberReadFromTheDriver()
         {
+            var calls = new StringWriter();
             CustomActionHost served;
+            using (new LicenceServer(PhoneHomeTests.Port, calls))
             using (new DeviceFolder(Tocs))
             {
                 served = CustomActionHost.Run("Licensing.ReleaseLicense", "INSTALL_TYPE=client");
@@ -74,6 +78,7 @@ namespace Alrolix.Installer.Helper.Tests
 
             Assert.Equal(ActionResult.Success, served.Result);
             Assert.Contains("Info: End: Serial Key found: ab12-serial.", served.Messages);
+            Assert.Contains("UninstallUnregister2 serialNumber=ab12-serial macString=" + SystemDescriptionHelper.GetMac(), calls.ToString());
             Assert.Equal(ActionResult.Success, absent.Result);
             Assert.Contains("Info: Could not get license key from driver.", absent.Messages);
         }
