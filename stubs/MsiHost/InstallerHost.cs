@@ -31,6 +31,7 @@ namespace MsiHost
         #region Variables
 
         private static readonly int FieldSize = 2 * IntPtr.Size;
+        private static readonly Type FunctionIds = typeof(Session).Assembly.GetType("Microsoft.Deployment.WindowsInstaller.RemoteMsiFunctionId", true);
         private readonly IDictionary<string, string> _properties;
         private readonly TextWriter _output;
         private readonly Dictionary<int, string[]> _records = new Dictionary<int, string[]>();
@@ -103,7 +104,7 @@ namespace MsiHost
         /// </summary>
         private void Answer(int functionId, IntPtr request, out IntPtr response)
         {
-            var function = Enum.GetName(typeof(Session).Assembly.GetType("Microsoft.Deployment.WindowsInstaller.RemoteMsiFunctionId"), functionId);
+            var function = Enum.GetName(FunctionIds, functionId);
             FreeResponseStrings();
             ClearResponse();
             response = _response;
