@@ -22,7 +22,6 @@ namespace MsiHost
         private const int SessionHandle = 1;
         private const int RequestFields = 4;
         private const int VtEmpty = 0;
-        private const int VtNull = 1;
         private const int VtI4 = 3;
         private const int VtLpwstr = 31;
 
@@ -36,7 +35,7 @@ namespace MsiHost
         private readonly TextWriter _output;
         private readonly Dictionary<int, string[]> _records = new Dictionary<int, string[]>();
         private readonly List<IntPtr> _responseStrings = new List<IntPtr>();
-        private readonly IntPtr _response = Marshal.AllocHGlobal(RequestFields * 2 * IntPtr.Size);
+        private readonly IntPtr _response = Marshal.AllocHGlobal(RequestFields * FieldSize);
         private int _nextRecordHandle = 100;
 
         #endregion
@@ -201,13 +200,10 @@ namespace MsiHost
 
         private void WriteString(int field, string value)
         {
-            var text = value == null ? IntPtr.Zero : Marshal.StringToHGlobalUni(value);
-            if (text != IntPtr.Zero)
-            {
-                _responseStrings.Add(text);
-            }
+            var text = Marshal.StringToHGlobalUni(value);
+            _responseStrings.Add(text);
 
-            Marshal.WriteInt32(_response, field * FieldSize, value == null ? VtNull : VtLpwstr);
+            Marshal.WriteInt32(_response, field * FieldSize, VtLpwstr);
             Marshal.WriteIntPtr(_response, field * FieldSize + IntPtr.Size, text);
         }
 
