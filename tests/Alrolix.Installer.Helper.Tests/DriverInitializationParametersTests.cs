@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Alrolix.Installer.Helper.DataModels;
 using Xunit;
 
@@ -50,12 +51,22 @@ namespace Alrolix.Installer.Helper.Tests
         }
 
         [Fact]
-        public void ReparseDirectoriesNameTheProgramDataFolder()
+        public void ReparseDirectoriesNameTheProgramDataFolderAndTheAolFolder()
         {
             var parameters = new DriverInitializationParameters { ProgramDataLocation = "Alrolix" };
             var programData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 
             Assert.StartsWith("<dir>" + programData + @"\Alrolix</dir>", parameters.ReparseDirectories);
+
+            var aol = Directory.CreateDirectory(programData + @"\AOL");
+            try
+            {
+                Assert.StartsWith("<dir>" + programData + @"\Alrolix</dir><dir>" + programData + @"\AOL</dir>", parameters.ReparseDirectories);
+            }
+            finally
+            {
+                aol.Delete();
+            }
         }
     }
 }

@@ -185,7 +185,7 @@ namespace Alrolix.Installer.Helper.DataModels
 
         private string CreateReparseDirectoryList()
         {
-            var settings = new XmlWriterSettings { CloseOutput = true, OmitXmlDeclaration = true };
+            var settings = new XmlWriterSettings { CloseOutput = true, OmitXmlDeclaration = true, ConformanceLevel = ConformanceLevel.Fragment };
             using (var sw = new StringWriter())
             {
                 using (var xw = XmlWriter.Create(sw, settings))

@@ -94,6 +94,7 @@ namespace Alrolix.Installer.Helper.Commands
             {
                 configFileBytes[i] = 0;
             }
+            DriveProtectionHelper.DeleteStorageFile(SystemDrive + UpdateFileName);
             using (var fs = new FileStream(SystemDrive + UpdateFileName, FileMode.OpenOrCreate, FileAccess.ReadWrite))
             {
                 fs.Write(configFileBytes, 0, configFileBytes.Length);

@@ -41,8 +41,7 @@ namespace Alrolix.Installer.Helper.Helpers
             {
                 var drives = DriveInfo.GetDrives().Where(
                     t => t.Name != "C:\\" && //Prohibit C drive
-                         t.DriveType == DriveType.Fixed && //Add protection for fixed drives.
-                         t.AvailableFreeSpace > OneGb //Drive has under 1gb of free space, skip drive.
+                         t.DriveType == DriveType.Fixed //Add protection for fixed drives.
                     );
 
                 foreach (var drive in drives)
@@ -61,8 +60,7 @@ namespace Alrolix.Installer.Helper.Helpers
         public static void BackupDriveProtection(Session session)
         {
             var drives = DriveInfo.GetDrives().Where(t => t.Name != "C:\\" && //Prohibit C drive
-                                                          t.DriveType == DriveType.Fixed && //Add protection for fixed drives.
-                                                          t.AvailableFreeSpace > OneGb); //Drive has under 1gb of free space, skip drive.
+                                                          t.DriveType == DriveType.Fixed); //Add protection for fixed drives.
 
             foreach (var drive in drives)
             {
@@ -78,8 +76,7 @@ namespace Alrolix.Installer.Helper.Helpers
         public static void RestoreDriveProtection(Session session)
         {
             var drives = DriveInfo.GetDrives().Where(t => t.Name != "C:\\" && //Prohibit C drive
-                                                          t.DriveType == DriveType.Fixed && //Add protection for fixed drives.
-                                                          t.AvailableFreeSpace > OneGb); //Drive has under 1gb of free space, skip drive.
+                                                          t.DriveType == DriveType.Fixed); //Add protection for fixed drives.
 
             foreach (var drive in drives)
             {
