@@ -53,28 +53,28 @@ namespace Alrolix.Installer.Helper.Helpers
         public DriverChecker(Session session)
         {
             _session = session;
-            var dwAttrs = 0;
+            var lastError = 0;
 
             try
             {
                 _inboundMappedFile = NativeMethods.CreateFile(Path.Combine(MemoryMappedFilePath, MemoryMappedInboundFileName), FileAccess.Read,
                                         FileShare.None, IntPtr.Zero, FileMode.Open, 0, IntPtr.Zero);
 
-                dwAttrs = Marshal.GetLastWin32Error();
-                if (dwAttrs > 0)
+                lastError = Marshal.GetLastWin32Error();
+                if (lastError > 0)
                 {
                     _inboundMappedFile = null;
-                    throw new Win32Exception(dwAttrs);
+                    throw new Win32Exception(lastError);
                 }
 
                 _outboundMappedFile = NativeMethods.CreateFile(Path.Combine(MemoryMappedFilePath, MemoryMappedOutboundFileName), FileAccess.ReadWrite,
                                                         FileShare.None, IntPtr.Zero, FileMode.Open, 0, IntPtr.Zero);
 
-                dwAttrs = Marshal.GetLastWin32Error();
-                if (dwAttrs > 0)
+                lastError = Marshal.GetLastWin32Error();
+                if (lastError > 0)
                 {
                     _outboundMappedFile = null; //Reset to null, so that a reload can be attempted later.
-                    throw new Win32Exception(dwAttrs);
+                    throw new Win32Exception(lastError);
                 }
 
                 CheckOutboundFile(); //Attempts to load the outbound memory-mapped file.
@@ -199,7 +199,7 @@ namespace Alrolix.Installer.Helper.Helpers
             var model = new T();
             model = DeserializeTocReply<T>(ReadTocData(model.TocIndex));
             
-            return (T)model;
+            return model;
         }
 
         private T DeserializeTocReply<T>(string xmlResponse) where T : CommandModelBase, new()
@@ -225,7 +225,6 @@ namespace Alrolix.Installer.Helper.Helpers
 
             xmlResponse = string.Format("<data>{0}</data>", xmlResponse); //Required because the driver does not actually provide a root node.
             _session.Log("XML after: {0}", xmlResponse);
-            var model = new T();
             var serializer = new XmlSerializer(typeof(T), new XmlRootAttribute("data")); //Has to specify root node here instead.
             var settings = new XmlReaderSettings { ConformanceLevel = ConformanceLevel.Fragment };
             var reader = XmlReader.Create(new StringReader(xmlResponse), settings);

@@ -25,9 +25,9 @@ namespace Alrolix.Installer.Helper.Helpers
                                                         RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
                 //run regex and see what happens
-                Match matchOutoupt = regexOutput.Match(xmlData);
-                var nodeValue = matchOutoupt.Groups["NodeValue"].Value;
-                return matchOutoupt.Success ? includeElementInReturnString ? string.Format("<{0}{2}>{1}</{0}>", valueToFind, nodeValue, matchOutoupt.Groups["ElementAttributes"].Value) : nodeValue : "";
+                Match match = regexOutput.Match(xmlData);
+                var nodeValue = match.Groups["NodeValue"].Value;
+                return match.Success ? includeElementInReturnString ? string.Format("<{0}{2}>{1}</{0}>", valueToFind, nodeValue, match.Groups["ElementAttributes"].Value) : nodeValue : "";
             }
             catch { return ""; }
         }
