@@ -46,8 +46,6 @@ namespace Alrolix.Installer.Helper.Helpers
 
                 foreach (var drive in drives)
                 {
-                    var size = drive.AvailableFreeSpace/3;
-                    size = size > OneGb ? size : OneGb;
                     DeleteStorageFile(drive.Name + "storage.cen");
                 }
             }
@@ -64,8 +62,6 @@ namespace Alrolix.Installer.Helper.Helpers
 
             foreach (var drive in drives)
             {
-                var size = drive.AvailableFreeSpace / 3; 
-                size = size > OneGb ? size : OneGb; //Only the higher of 1gb or 1/3 of drive free space.
                 BackupStorageFile(drive.Name + "storage.cen", session);
             }
         }
@@ -80,8 +76,6 @@ namespace Alrolix.Installer.Helper.Helpers
 
             foreach (var drive in drives)
             {
-                var size = drive.AvailableFreeSpace/3;
-                size = size > OneGb ? size : OneGb; //Only the higher of 1gb or 1/3 of drive free space.
                 RestoreStorageFile(drive.Name + "storage.cen", session);
             }
         }
