@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
 using Alrolix.Installer.Helper.Enumerators;
+using Alrolix.Installer.Helper.Helpers;
 
 namespace Alrolix.Installer.Helper.DataModels
 {
@@ -20,7 +21,7 @@ namespace Alrolix.Installer.Helper.DataModels
         private string _smartControlHost = string.Empty;
         private string _smartControlPort = string.Empty;
         private const int UsbMaskableDevicesCount = 19;
-        private const string AdditionalReparseDirectoresFile = @"C:\directories.cen";
+        private const string AdditionalReparseDirectoriesFile = @"C:\directories.cen";
         private int _persistentStorageSize = 0;
         private string _persistentStorageDrive = String.Empty;
         #endregion
@@ -173,7 +174,7 @@ namespace Alrolix.Installer.Helper.DataModels
             //protect all drives
             if (ProtectAllDrives)
             {
-                foreach (System.IO.DriveInfo localDrive in System.IO.DriveInfo.GetDrives().Where(t => t.Name != "C:\\" && t.DriveType == DriveType.Fixed && t.AvailableFreeSpace > 1073741824))
+                foreach (DriveInfo localDrive in DriveInfo.GetDrives().Where(t => t.Name != "C:\\" && t.DriveType == DriveType.Fixed && t.AvailableFreeSpace > DriveProtectionHelper.OneGb))
                 {                   
                     var driveLetter = localDrive.Name.Substring(0, 1);
                     driveMask[abcs.IndexOf(driveLetter)] = '1';                    
@@ -197,9 +198,9 @@ namespace Alrolix.Installer.Helper.DataModels
                         xw.WriteElementString("dir", Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\AOL");
                     }
 
-                    if (File.Exists(AdditionalReparseDirectoresFile))
+                    if (File.Exists(AdditionalReparseDirectoriesFile))
                     {
-                        using (StreamReader dirReader = new StreamReader(AdditionalReparseDirectoresFile))
+                        using (StreamReader dirReader = new StreamReader(AdditionalReparseDirectoriesFile))
                         {
                             while (!dirReader.EndOfStream)
                             {
