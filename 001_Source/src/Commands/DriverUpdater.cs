@@ -47,7 +47,7 @@ namespace Alrolix.Installer.Helper.Commands
                 xws.OmitXmlDeclaration = true;
                 using (StringWriter sw = new StringWriter(sb))
                 {
-                    using (DriverXmlWriter writer = (DriverXmlWriter)DriverXmlWriter.Create(sw, xws))
+                    using (DriverXmlWriter writer = DriverXmlWriter.Create(sw, xws))
                     {
                         writer.WriteFullElement("FIRSTBOOT", () =>
                         {

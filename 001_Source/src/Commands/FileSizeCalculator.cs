@@ -24,7 +24,7 @@ namespace Alrolix.Installer.Helper.Commands
 			if (variableList.Count == 3)
 			{
 				session[variableList[0]] = GetMinDiskSpace().ToString();
-				var standardInstallSpace = GetRecommendedDiskSpace("C", (decimal)0.8, allocatedSpace);
+				var standardInstallSpace = GetRecommendedDiskSpace("C", 0.8m, allocatedSpace);
 				var fullInstallSpace = GetRecommendedDiskSpace("C", 0.2666666666666666666666666667m, allocatedSpace);
 				session[variableList[1]] = standardInstallSpace.ToString();
 				session[variableList[2]] = fullInstallSpace.ToString();
@@ -80,7 +80,7 @@ namespace Alrolix.Installer.Helper.Commands
 				bytesAvailable /= OneGigabyte;
 				if (bytesAvailable >= 3)
 				{
-					return (int)Math.Floor((decimal)bytesAvailable);
+					return (int)bytesAvailable;
 				}
 				return 0;
 			}
