@@ -40,7 +40,7 @@ namespace Alrolix.Installer.Helper.Helpers
         /// <returns></returns>
         public static string RemoveSingleNodeValue(String xmlData, String elementToRemove)
         {
-            String regularExpressionPattern = "(?<NodeValue><" + elementToRemove + "[^>]*?>.*</" + elementToRemove + ">)";
+            String regularExpressionPattern = "(?<NodeValue><" + elementToRemove + "(\\s[^>]*)?>.*?</" + elementToRemove + ">)";
             Regex regexOutput = new Regex(regularExpressionPattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
             return regexOutput.Replace(xmlData, "");
         }
