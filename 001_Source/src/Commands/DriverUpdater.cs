@@ -40,7 +40,8 @@ namespace Alrolix.Installer.Helper.Commands
 
         public static string GenerateUpdateMessage(Session session)
         {
-            var checker = new DriverChecker(session);
+            using (var checker = new DriverChecker(session))
+            {
                 var sb = new StringBuilder();
                 var xws = new XmlWriterSettings();
                 xws.CloseOutput = true;
@@ -78,6 +79,7 @@ namespace Alrolix.Installer.Helper.Commands
                     }
                 }
             }
+        }
 
         private static void WriteUpdateFile(string firstBootMessage)
         {

@@ -129,8 +129,10 @@ namespace Alrolix.Installer.Helper.Commands
                 }
                 else
                 {
-                    DriverChecker d = new DriverChecker(session);
-                    licenseNumber = d.GetRegistrationKey().SerialNumber;
+                    using (DriverChecker d = new DriverChecker(session))
+                    {
+                        licenseNumber = d.GetRegistrationKey().SerialNumber;
+                    }
                 }
 
                 if (!string.IsNullOrEmpty(licenseNumber))

@@ -16,7 +16,7 @@ namespace Alrolix.Installer.Helper.Helpers
     /// <summary>
     /// Driver Checker
     /// </summary>
-    public class DriverChecker
+    public class DriverChecker : IDisposable
     {
         /// <summary>
         /// The inbound mapped file
@@ -82,6 +82,22 @@ namespace Alrolix.Installer.Helper.Helpers
             catch (Exception exp)
             {
                 _session.Log(exp.Message); //Do not want installer upgrades halted by exceptions.
+            }
+        }
+
+        /// <summary>
+        /// Closes the driver's inbound and outbound files.
+        /// </summary>
+        public void Dispose()
+        {
+            if (_inboundMappedFile != null)
+            {
+                _inboundMappedFile.Dispose();
+            }
+
+            if (_outboundMappedFile != null)
+            {
+                _outboundMappedFile.Dispose();
             }
         }
 
