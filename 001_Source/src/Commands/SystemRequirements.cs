@@ -57,6 +57,7 @@ namespace Alrolix.Installer.Helper.Commands
             RegistryKey registryLocation = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Class\{4D36E967-E325-11CE-BFC1-08002BE10318}\");
 
             var keys = registryLocation.GetValue("UpperFilters") as string[];
+            registryLocation.Close();
             string productName = string.Empty;
 
             if (keys != null && keys.Length > 1 && LegacySoftwareKeys.Any(t =>
