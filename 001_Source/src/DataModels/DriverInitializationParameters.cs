@@ -137,9 +137,11 @@ namespace Alrolix.Installer.Helper.DataModels
 
         private string GenerateMD5Hash(string valueToHash)
         {
-            var md5Hasher = new MD5CryptoServiceProvider();
             var data = Encoding.Unicode.GetBytes(valueToHash);
-            data = md5Hasher.ComputeHash(data);
+            using (var md5Hasher = new MD5CryptoServiceProvider())
+            {
+                data = md5Hasher.ComputeHash(data);
+            }
 
             var sBuilder = new StringBuilder();
 
